@@ -1,0 +1,1285 @@
+namespace JaldaBex.DORBENORSfdcReference {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public partial class SOLLProperty__History : sObject {
+        
+        private sObject createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private string dataTypeField;
+        
+        private string fieldField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private object newValueField;
+        
+        private object oldValueField;
+        
+        private SOLLProperty__c parentField;
+        
+        private string parentIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public sObject CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string DataType {
+            get {
+                return this.dataTypeField;
+            }
+            set {
+                this.dataTypeField = value;
+                this.RaisePropertyChanged("DataType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string Field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("Field");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public object NewValue {
+            get {
+                return this.newValueField;
+            }
+            set {
+                this.newValueField = value;
+                this.RaisePropertyChanged("NewValue");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public object OldValue {
+            get {
+                return this.oldValueField;
+            }
+            set {
+                this.oldValueField = value;
+                this.RaisePropertyChanged("OldValue");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public SOLLProperty__c Parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+                this.RaisePropertyChanged("Parent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public string ParentId {
+            get {
+                return this.parentIdField;
+            }
+            set {
+                this.parentIdField = value;
+                this.RaisePropertyChanged("ParentId");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public partial class SOLLPropertyContact__c : sObject {
+        
+        private QueryResult activityHistoriesField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachedContentNotesField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private string contactName__cField;
+        
+        private string contactPhone__cField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private string emailAddress__cField;
+        
+        private QueryResult emailsField;
+        
+        private QueryResult eventsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult historiesField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastActivityDateField;
+        
+        private bool lastActivityDateFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult networkUserHistoryRecentToRecordField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult openActivitiesField;
+        
+        private QueryResult parentEntitiesField;
+        
+        private System.Nullable<bool> primaryPropertyContact__cField;
+        
+        private bool primaryPropertyContact__cFieldSpecified;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private string propertyContactLink__cField;
+        
+        private Contact propertyContactLink__rField;
+        
+        private string propertyLink__cField;
+        
+        private string propertyName__cField;
+        
+        private string property__cField;
+        
+        private SOLLProperty__c property__rField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult tasksField;
+        
+        private string title__cField;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+                this.RaisePropertyChanged("ActivityHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+                this.RaisePropertyChanged("AttachedContentDocuments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public QueryResult AttachedContentNotes {
+            get {
+                return this.attachedContentNotesField;
+            }
+            set {
+                this.attachedContentNotesField = value;
+                this.RaisePropertyChanged("AttachedContentNotes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+                this.RaisePropertyChanged("Attachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+                this.RaisePropertyChanged("CombinedAttachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public string ContactName__c {
+            get {
+                return this.contactName__cField;
+            }
+            set {
+                this.contactName__cField = value;
+                this.RaisePropertyChanged("ContactName__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public string ContactPhone__c {
+            get {
+                return this.contactPhone__cField;
+            }
+            set {
+                this.contactPhone__cField = value;
+                this.RaisePropertyChanged("ContactPhone__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+                this.RaisePropertyChanged("ContactRequests");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+                this.RaisePropertyChanged("ContentDocumentLinks");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+                this.RaisePropertyChanged("DuplicateRecordItems");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        public string EmailAddress__c {
+            get {
+                return this.emailAddress__cField;
+            }
+            set {
+                this.emailAddress__cField = value;
+                this.RaisePropertyChanged("EmailAddress__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+                this.RaisePropertyChanged("Emails");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+                this.RaisePropertyChanged("Events");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+                this.RaisePropertyChanged("FeedSubscriptionsForEntity");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+                this.RaisePropertyChanged("Histories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true, Order=19)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+                this.RaisePropertyChanged("LastActivityDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastActivityDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                this.RaisePropertyChanged("LastModifiedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                this.RaisePropertyChanged("LastModifiedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged("LastModifiedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastModifiedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+                this.RaisePropertyChanged("LookedUpFromActivities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
+        public QueryResult NetworkUserHistoryRecentToRecord {
+            get {
+                return this.networkUserHistoryRecentToRecordField;
+            }
+            set {
+                this.networkUserHistoryRecentToRecordField = value;
+                this.RaisePropertyChanged("NetworkUserHistoryRecentToRecord");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+                this.RaisePropertyChanged("Notes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+                this.RaisePropertyChanged("NotesAndAttachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+                this.RaisePropertyChanged("OpenActivities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        public QueryResult ParentEntities {
+            get {
+                return this.parentEntitiesField;
+            }
+            set {
+                this.parentEntitiesField = value;
+                this.RaisePropertyChanged("ParentEntities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        public System.Nullable<bool> PrimaryPropertyContact__c {
+            get {
+                return this.primaryPropertyContact__cField;
+            }
+            set {
+                this.primaryPropertyContact__cField = value;
+                this.RaisePropertyChanged("PrimaryPropertyContact__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrimaryPropertyContact__cSpecified {
+            get {
+                return this.primaryPropertyContact__cFieldSpecified;
+            }
+            set {
+                this.primaryPropertyContact__cFieldSpecified = value;
+                this.RaisePropertyChanged("PrimaryPropertyContact__cSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+                this.RaisePropertyChanged("ProcessInstances");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+                this.RaisePropertyChanged("ProcessSteps");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
+        public string PropertyContactLink__c {
+            get {
+                return this.propertyContactLink__cField;
+            }
+            set {
+                this.propertyContactLink__cField = value;
+                this.RaisePropertyChanged("PropertyContactLink__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
+        public Contact PropertyContactLink__r {
+            get {
+                return this.propertyContactLink__rField;
+            }
+            set {
+                this.propertyContactLink__rField = value;
+                this.RaisePropertyChanged("PropertyContactLink__r");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
+        public string PropertyLink__c {
+            get {
+                return this.propertyLink__cField;
+            }
+            set {
+                this.propertyLink__cField = value;
+                this.RaisePropertyChanged("PropertyLink__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
+        public string PropertyName__c {
+            get {
+                return this.propertyName__cField;
+            }
+            set {
+                this.propertyName__cField = value;
+                this.RaisePropertyChanged("PropertyName__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
+        public string Property__c {
+            get {
+                return this.property__cField;
+            }
+            set {
+                this.property__cField = value;
+                this.RaisePropertyChanged("Property__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
+        public SOLLProperty__c Property__r {
+            get {
+                return this.property__rField;
+            }
+            set {
+                this.property__rField = value;
+                this.RaisePropertyChanged("Property__r");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+                this.RaisePropertyChanged("RecordActionHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+                this.RaisePropertyChanged("RecordActions");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+                this.RaisePropertyChanged("RecordAssociatedGroups");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged("SystemModstamp");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged("SystemModstampSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+                this.RaisePropertyChanged("Tasks");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=44)]
+        public string Title__c {
+            get {
+                return this.title__cField;
+            }
+            set {
+                this.title__cField = value;
+                this.RaisePropertyChanged("Title__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=45)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+                this.RaisePropertyChanged("TopicAssignments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=46)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+                this.RaisePropertyChanged("UserRecordAccess");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public partial class SOLLPropertyContact__History : sObject {
+        
+        private sObject createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private string dataTypeField;
+        
+        private string fieldField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private object newValueField;
+        
+        private object oldValueField;
+        
+        private SOLLPropertyContact__c parentField;
+        
+        private string parentIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public sObject CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string DataType {
+            get {
+                return this.dataTypeField;
+            }
+            set {
+                this.dataTypeField = value;
+                this.RaisePropertyChanged("DataType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string Field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("Field");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public object NewValue {
+            get {
+                return this.newValueField;
+            }
+            set {
+                this.newValueField = value;
+                this.RaisePropertyChanged("NewValue");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public object OldValue {
+            get {
+                return this.oldValueField;
+            }
+            set {
+                this.oldValueField = value;
+                this.RaisePropertyChanged("OldValue");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public SOLLPropertyContact__c Parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+                this.RaisePropertyChanged("Parent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public string ParentId {
+            get {
+                return this.parentIdField;
+            }
+            set {
+                this.parentIdField = value;
+                this.RaisePropertyChanged("ParentId");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public partial class SOLLEntity__Share : sObject {
+        
+        private string accessLevelField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private SOLLEntity__c parentField;
+        
+        private string parentIdField;
+        
+        private string rowCauseField;
+        
+        private sObject userOrGroupField;
+        
+        private string userOrGroupIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string AccessLevel {
+            get {
+                return this.accessLevelField;
+            }
+            set {
+                this.accessLevelField = value;
+                this.RaisePropertyChanged("AccessLevel");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                this.RaisePropertyChanged("LastModifiedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                this.RaisePropertyChanged("LastModifiedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged("LastModifiedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastModifiedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public SOLLEntity__c Parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+                this.RaisePropertyChanged("Parent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public string ParentId {
+            get {
+                return this.parentIdField;
+            }
+            set {
+                this.parentIdField = value;
+                this.RaisePropertyChanged("ParentId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public string RowCause {
+            get {
+                return this.rowCauseField;
+            }
+            set {
+                this.rowCauseField = value;
+                this.RaisePropertyChanged("RowCause");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public sObject UserOrGroup {
+            get {
+                return this.userOrGroupField;
+            }
+            set {
+                this.userOrGroupField = value;
+                this.RaisePropertyChanged("UserOrGroup");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public string UserOrGroupId {
+            get {
+                return this.userOrGroupIdField;
+            }
+            set {
+                this.userOrGroupIdField = value;
+                this.RaisePropertyChanged("UserOrGroupId");
+            }
+        }
+    }
+}

@@ -1,0 +1,769 @@
+namespace JaldaBex.DORBENORSfdcReference {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class SOLLEntityContact__c : sObject {
+        
+        private QueryResult activityHistoriesField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachedContentNotesField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private string contactName__cField;
+        
+        private string contactPhone__cField;
+        
+        private QueryResult contactRequestsField;
+        
+        private string contact_Link__cField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private string emailAddress__cField;
+        
+        private QueryResult emailsField;
+        
+        private string entityContactLink__cField;
+        
+        private Contact entityContactLink__rField;
+        
+        private string entityContactRelationship__cField;
+        
+        private SOLLEntity__c entityContactRelationship__rField;
+        
+        private string entityLink__cField;
+        
+        private string entityName__cField;
+        
+        private QueryResult eventsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult historiesField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastActivityDateField;
+        
+        private bool lastActivityDateFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult networkUserHistoryRecentToRecordField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult openActivitiesField;
+        
+        private QueryResult parentEntitiesField;
+        
+        private System.Nullable<bool> primaryEntityContact__cField;
+        
+        private bool primaryEntityContact__cFieldSpecified;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult tasksField;
+        
+        private string title__cField;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+                this.RaisePropertyChanged("ActivityHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+                this.RaisePropertyChanged("AttachedContentDocuments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public QueryResult AttachedContentNotes {
+            get {
+                return this.attachedContentNotesField;
+            }
+            set {
+                this.attachedContentNotesField = value;
+                this.RaisePropertyChanged("AttachedContentNotes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+                this.RaisePropertyChanged("Attachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+                this.RaisePropertyChanged("CombinedAttachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public string ContactName__c {
+            get {
+                return this.contactName__cField;
+            }
+            set {
+                this.contactName__cField = value;
+                this.RaisePropertyChanged("ContactName__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public string ContactPhone__c {
+            get {
+                return this.contactPhone__cField;
+            }
+            set {
+                this.contactPhone__cField = value;
+                this.RaisePropertyChanged("ContactPhone__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+                this.RaisePropertyChanged("ContactRequests");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public string Contact_Link__c {
+            get {
+                return this.contact_Link__cField;
+            }
+            set {
+                this.contact_Link__cField = value;
+                this.RaisePropertyChanged("Contact_Link__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+                this.RaisePropertyChanged("ContentDocumentLinks");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+                this.RaisePropertyChanged("DuplicateRecordItems");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
+        public string EmailAddress__c {
+            get {
+                return this.emailAddress__cField;
+            }
+            set {
+                this.emailAddress__cField = value;
+                this.RaisePropertyChanged("EmailAddress__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+                this.RaisePropertyChanged("Emails");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
+        public string EntityContactLink__c {
+            get {
+                return this.entityContactLink__cField;
+            }
+            set {
+                this.entityContactLink__cField = value;
+                this.RaisePropertyChanged("EntityContactLink__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
+        public Contact EntityContactLink__r {
+            get {
+                return this.entityContactLink__rField;
+            }
+            set {
+                this.entityContactLink__rField = value;
+                this.RaisePropertyChanged("EntityContactLink__r");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
+        public string EntityContactRelationship__c {
+            get {
+                return this.entityContactRelationship__cField;
+            }
+            set {
+                this.entityContactRelationship__cField = value;
+                this.RaisePropertyChanged("EntityContactRelationship__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
+        public SOLLEntity__c EntityContactRelationship__r {
+            get {
+                return this.entityContactRelationship__rField;
+            }
+            set {
+                this.entityContactRelationship__rField = value;
+                this.RaisePropertyChanged("EntityContactRelationship__r");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
+        public string EntityLink__c {
+            get {
+                return this.entityLink__cField;
+            }
+            set {
+                this.entityLink__cField = value;
+                this.RaisePropertyChanged("EntityLink__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
+        public string EntityName__c {
+            get {
+                return this.entityName__cField;
+            }
+            set {
+                this.entityName__cField = value;
+                this.RaisePropertyChanged("EntityName__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+                this.RaisePropertyChanged("Events");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+                this.RaisePropertyChanged("FeedSubscriptionsForEntity");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+                this.RaisePropertyChanged("Histories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true, Order=26)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+                this.RaisePropertyChanged("LastActivityDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastActivityDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                this.RaisePropertyChanged("LastModifiedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                this.RaisePropertyChanged("LastModifiedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged("LastModifiedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastModifiedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+                this.RaisePropertyChanged("LookedUpFromActivities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        public QueryResult NetworkUserHistoryRecentToRecord {
+            get {
+                return this.networkUserHistoryRecentToRecordField;
+            }
+            set {
+                this.networkUserHistoryRecentToRecordField = value;
+                this.RaisePropertyChanged("NetworkUserHistoryRecentToRecord");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+                this.RaisePropertyChanged("Notes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+                this.RaisePropertyChanged("NotesAndAttachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+                this.RaisePropertyChanged("OpenActivities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
+        public QueryResult ParentEntities {
+            get {
+                return this.parentEntitiesField;
+            }
+            set {
+                this.parentEntitiesField = value;
+                this.RaisePropertyChanged("ParentEntities");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
+        public System.Nullable<bool> PrimaryEntityContact__c {
+            get {
+                return this.primaryEntityContact__cField;
+            }
+            set {
+                this.primaryEntityContact__cField = value;
+                this.RaisePropertyChanged("PrimaryEntityContact__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrimaryEntityContact__cSpecified {
+            get {
+                return this.primaryEntityContact__cFieldSpecified;
+            }
+            set {
+                this.primaryEntityContact__cFieldSpecified = value;
+                this.RaisePropertyChanged("PrimaryEntityContact__cSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+                this.RaisePropertyChanged("ProcessInstances");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+                this.RaisePropertyChanged("ProcessSteps");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+                this.RaisePropertyChanged("RecordActionHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+                this.RaisePropertyChanged("RecordActions");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+                this.RaisePropertyChanged("RecordAssociatedGroups");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged("SystemModstamp");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged("SystemModstampSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=44)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+                this.RaisePropertyChanged("Tasks");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=45)]
+        public string Title__c {
+            get {
+                return this.title__cField;
+            }
+            set {
+                this.title__cField = value;
+                this.RaisePropertyChanged("Title__c");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=46)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+                this.RaisePropertyChanged("TopicAssignments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=47)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+                this.RaisePropertyChanged("UserRecordAccess");
+            }
+        }
+    }
+}
