@@ -14,6 +14,8 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         private string fileExtensionField;
         
+        private string networkIdField;
+        
         private string pathOnClientField;
         
         private string recordTypeIdField;
@@ -62,6 +64,18 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string NetworkId {
+            get {
+                return this.networkIdField;
+            }
+            set {
+                this.networkIdField = value;
+                this.RaisePropertyChanged("NetworkId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public string PathOnClient {
             get {
                 return this.pathOnClientField;
@@ -73,7 +87,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public string RecordTypeId {
             get {
                 return this.recordTypeIdField;
@@ -85,7 +99,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public string Submission_Type__c {
             get {
                 return this.submission_Type__cField;
@@ -97,7 +111,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public string Title {
             get {
                 return this.titleField;
@@ -109,7 +123,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true, Order=8)]
         public byte[] VersionData {
             get {
                 return this.versionDataField;

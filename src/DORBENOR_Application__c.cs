@@ -3665,68 +3665,68 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=165)]
-        public System.Nullable<double> OPWC_Funds_Grant__c {
+        public System.Nullable<double> PELRIDEX_Funds_Grant__c {
             get {
                 return this.oDORBENOR_Funds_Grant__cField;
             }
             set {
                 this.oDORBENOR_Funds_Grant__cField = value;
-                this.RaisePropertyChanged("OPWC_Funds_Grant__c");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Grant__c");
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OPWC_Funds_Grant__cSpecified {
+        public bool PELRIDEX_Funds_Grant__cSpecified {
             get {
                 return this.oDORBENOR_Funds_Grant__cFieldSpecified;
             }
             set {
                 this.oDORBENOR_Funds_Grant__cFieldSpecified = value;
-                this.RaisePropertyChanged("OPWC_Funds_Grant__cSpecified");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Grant__cSpecified");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=166)]
-        public System.Nullable<double> OPWC_Funds_Loan_Assistance__c {
+        public System.Nullable<double> PELRIDEX_Funds_Loan_Assistance__c {
             get {
                 return this.oDORBENOR_Funds_Loan_Assistance__cField;
             }
             set {
                 this.oDORBENOR_Funds_Loan_Assistance__cField = value;
-                this.RaisePropertyChanged("OPWC_Funds_Loan_Assistance__c");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Loan_Assistance__c");
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OPWC_Funds_Loan_Assistance__cSpecified {
+        public bool PELRIDEX_Funds_Loan_Assistance__cSpecified {
             get {
                 return this.oDORBENOR_Funds_Loan_Assistance__cFieldSpecified;
             }
             set {
                 this.oDORBENOR_Funds_Loan_Assistance__cFieldSpecified = value;
-                this.RaisePropertyChanged("OPWC_Funds_Loan_Assistance__cSpecified");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Loan_Assistance__cSpecified");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=167)]
-        public System.Nullable<double> OPWC_Funds_Loan__c {
+        public System.Nullable<double> PELRIDEX_Funds_Loan__c {
             get {
                 return this.oDORBENOR_Funds_Loan__cField;
             }
             set {
                 this.oDORBENOR_Funds_Loan__cField = value;
-                this.RaisePropertyChanged("OPWC_Funds_Loan__c");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Loan__c");
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OPWC_Funds_Loan__cSpecified {
+        public bool PELRIDEX_Funds_Loan__cSpecified {
             get {
                 return this.oDORBENOR_Funds_Loan__cFieldSpecified;
             }
             set {
                 this.oDORBENOR_Funds_Loan__cFieldSpecified = value;
-                this.RaisePropertyChanged("OPWC_Funds_Loan__cSpecified");
+                this.RaisePropertyChanged("PELRIDEX_Funds_Loan__cSpecified");
             }
         }
         

@@ -321,12 +321,40 @@ namespace JaldaBex.DORBENORSfdcReference {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public partial class QueryResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private bool doneField;
+        
+        private string queryLocatorField;
+        
         private sObject[] recordsField;
         
         private int sizeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("records", IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool done {
+            get {
+                return this.doneField;
+            }
+            set {
+                this.doneField = value;
+                this.RaisePropertyChanged("done");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string queryLocator {
+            get {
+                return this.queryLocatorField;
+            }
+            set {
+                this.queryLocatorField = value;
+                this.RaisePropertyChanged("queryLocator");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("records", IsNullable=true, Order=2)]
         public sObject[] records {
             get {
                 return this.recordsField;
@@ -338,7 +366,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int size {
             get {
                 return this.sizeField;
@@ -822,54 +850,132 @@ namespace JaldaBex.DORBENORSfdcReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum AppMenuType {
+        
+        /// <remarks/>
+        AppSwitcher,
+        
+        /// <remarks/>
+        NetworkTabs,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum Article {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Indefinite,
+        
+        /// <remarks/>
+        Definite,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum CaseType {
+        
+        /// <remarks/>
+        Nominative,
+        
+        /// <remarks/>
+        Accusative,
+        
+        /// <remarks/>
+        Genitive,
+        
+        /// <remarks/>
+        Dative,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum differenceType {
+        
+        /// <remarks/>
+        DIFFERENT,
+        
+        /// <remarks/>
+        NULL,
+        
+        /// <remarks/>
+        SAME,
+        
+        /// <remarks/>
+        TITLE,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum GrammaticalNumber {
+        
+        /// <remarks/>
+        Singular,
+        
+        /// <remarks/>
+        Plural,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum listViewIsSoqlCompatible {
+        
+        /// <remarks/>
+        TRUE,
+        
+        /// <remarks/>
+        FALSE,
+        
+        /// <remarks/>
+        ALL,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum OwnerChangeOptionType {
+        
+        /// <remarks/>
+        TransferOpenActivities,
+        
+        /// <remarks/>
+        TransferNotesAndAttachments,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum Possessive {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        First,
+        
+        /// <remarks/>
+        Second,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
     public enum ShareAccessLevel {
+        
+        /// <remarks/>
+        Read,
+        
+        /// <remarks/>
+        Edit,
+        
+        /// <remarks/>
+        All,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
