@@ -49,7 +49,7 @@ namespace SymeRel
 
         protected override void LogFatal(Exception ex)
         {
-            _logger.Fatal(ex, "Payment Processing experienced an exception.");
+            _logger.Fatal(ex, "Document Download experienced an exception.");
         }
         protected override void LogError(Exception ex, string message)
         {
