@@ -102,7 +102,7 @@ static class StandIn
             {
                 var name = def.Canon(f.Name.LocalName);
                 if (name == null) def.Fields.Add(name = f.Name.LocalName);
-                r.F[name] = f.Value;
+                if (f.Value != "") r.F[name] = f.Value;
             }
             records.Add(r);
         }
