@@ -15,15 +15,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         public string password;
-        
-        public loginRequest() {
-        }
-        
-        public loginRequest(JaldaBex.DORBENORSfdcReference.LoginScopeHeader LoginScopeHeader, string username, string password) {
-            this.LoginScopeHeader = LoginScopeHeader;
-            this.username = username;
-            this.password = password;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -34,13 +25,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.LoginResult result;
-        
-        public loginResponse() {
-        }
-        
-        public loginResponse(JaldaBex.DORBENORSfdcReference.LoginResult result) {
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -61,16 +45,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string sObjectType;
-        
-        public describeSObjectRequest() {
-        }
-        
-        public describeSObjectRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, string sObjectType) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.sObjectType = sObjectType;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -85,14 +59,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeSObjectResult result;
-        
-        public describeSObjectResponse() {
-        }
-        
-        public describeSObjectResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSObjectResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -114,16 +80,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sObjectType")]
         public string[] sObjectType;
-        
-        public describeSObjectsRequest() {
-        }
-        
-        public describeSObjectsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, string[] sObjectType) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.sObjectType = sObjectType;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -139,14 +95,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSObjectResult[] result;
-        
-        public describeSObjectsResponse() {
-        }
-        
-        public describeSObjectsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSObjectResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -161,14 +109,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
         public JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader;
-        
-        public describeGlobalRequest() {
-        }
-        
-        public describeGlobalRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -183,14 +123,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeGlobalResult result;
-        
-        public describeGlobalResponse() {
-        }
-        
-        public describeGlobalResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeGlobalResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -212,16 +144,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sObjectType")]
         public string[] sObjectType;
-        
-        public describeDataCategoryGroupsRequest() {
-        }
-        
-        public describeDataCategoryGroupsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, string[] sObjectType) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.sObjectType = sObjectType;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -237,14 +159,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeDataCategoryGroupResult[] result;
-        
-        public describeDataCategoryGroupsResponse() {
-        }
-        
-        public describeDataCategoryGroupsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeDataCategoryGroupResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -269,17 +183,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         public bool topCategoriesOnly;
-        
-        public describeDataCategoryGroupStructuresRequest() {
-        }
-        
-        public describeDataCategoryGroupStructuresRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, JaldaBex.DORBENORSfdcReference.DataCategoryGroupSobjectTypePair[] pairs, bool topCategoriesOnly) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.pairs = pairs;
-            this.topCategoriesOnly = topCategoriesOnly;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -295,14 +198,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeDataCategoryGroupStructureResult[] result;
-        
-        public describeDataCategoryGroupStructuresResponse() {
-        }
-        
-        public describeDataCategoryGroupStructuresResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeDataCategoryGroupStructureResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -320,15 +215,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         public JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions;
-        
-        public describeDataCategoryMappingsRequest() {
-        }
-        
-        public describeDataCategoryMappingsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -344,14 +230,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeDataCategoryMappingResult[] result;
-        
-        public describeDataCategoryMappingsResponse() {
-        }
-        
-        public describeDataCategoryMappingsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeDataCategoryMappingResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -369,15 +247,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         public JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions;
-        
-        public describeKnowledgeSettingsRequest() {
-        }
-        
-        public describeKnowledgeSettingsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.LocaleOptions = LocaleOptions;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -392,14 +261,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.KnowledgeSettings result;
-        
-        public describeKnowledgeSettingsResponse() {
-        }
-        
-        public describeKnowledgeSettingsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.KnowledgeSettings result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -420,16 +281,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         public string networkId;
-        
-        public describeAppMenuRequest() {
-        }
-        
-        public describeAppMenuRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.AppMenuType appMenuType, string networkId) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.appMenuType = appMenuType;
-            this.networkId = networkId;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -445,14 +296,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeAppMenuItem[] result;
-        
-        public describeAppMenuResponse() {
-        }
-        
-        public describeAppMenuResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeAppMenuItem[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -467,14 +310,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
         public JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader;
-        
-        public describeGlobalThemeRequest() {
-        }
-        
-        public describeGlobalThemeRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -489,14 +324,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeGlobalTheme result;
-        
-        public describeGlobalThemeResponse() {
-        }
-        
-        public describeGlobalThemeResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeGlobalTheme result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -515,15 +342,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sobjectType")]
         public string[] sobjectType;
-        
-        public describeThemeRequest() {
-        }
-        
-        public describeThemeRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string[] sobjectType) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sobjectType = sobjectType;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -539,14 +357,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeThemeItem[] result;
-        
-        public describeThemeResponse() {
-        }
-        
-        public describeThemeResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeThemeItem[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -571,17 +381,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute("recordTypeIds")]
         public string[] recordTypeIds;
-        
-        public describeLayoutRequest() {
-        }
-        
-        public describeLayoutRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string sObjectType, string layoutName, string[] recordTypeIds) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-            this.layoutName = layoutName;
-            this.recordTypeIds = recordTypeIds;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -596,14 +395,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeLayoutResult result;
-        
-        public describeLayoutResponse() {
-        }
-        
-        public describeLayoutResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeLayoutResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -618,14 +409,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
         public JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader;
-        
-        public describeSoftphoneLayoutRequest() {
-        }
-        
-        public describeSoftphoneLayoutRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -640,14 +423,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeSoftphoneLayoutResult result;
-        
-        public describeSoftphoneLayoutResponse() {
-        }
-        
-        public describeSoftphoneLayoutResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSoftphoneLayoutResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -666,15 +441,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sObjectType")]
         public string[] sObjectType;
-        
-        public describeSearchLayoutsRequest() {
-        }
-        
-        public describeSearchLayoutsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string[] sObjectType) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -690,14 +456,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSearchLayoutResult[] result;
-        
-        public describeSearchLayoutsResponse() {
-        }
-        
-        public describeSearchLayoutsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSearchLayoutResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -715,15 +473,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public bool includeOnlyEntitiesWithTabs;
-        
-        public describeSearchableEntitiesRequest() {
-        }
-        
-        public describeSearchableEntitiesRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, bool includeOnlyEntitiesWithTabs) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.includeOnlyEntitiesWithTabs = includeOnlyEntitiesWithTabs;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -739,14 +488,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSearchableEntityResult[] result;
-        
-        public describeSearchableEntitiesResponse() {
-        }
-        
-        public describeSearchableEntitiesResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSearchableEntityResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -764,15 +505,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public bool includeRealTimeEntities;
-        
-        public describeSearchScopeOrderRequest() {
-        }
-        
-        public describeSearchScopeOrderRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, bool includeRealTimeEntities) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.includeRealTimeEntities = includeRealTimeEntities;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -788,14 +520,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSearchScopeOrderResult[] result;
-        
-        public describeSearchScopeOrderResponse() {
-        }
-        
-        public describeSearchScopeOrderResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSearchScopeOrderResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -817,16 +541,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute("recordTypeIds")]
         public string[] recordTypeIds;
-        
-        public describeCompactLayoutsRequest() {
-        }
-        
-        public describeCompactLayoutsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string sObjectType, string[] recordTypeIds) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-            this.recordTypeIds = recordTypeIds;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -841,14 +555,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.DescribeCompactLayoutsResult result;
-        
-        public describeCompactLayoutsResponse() {
-        }
-        
-        public describeCompactLayoutsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeCompactLayoutsResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -873,17 +579,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute("recordTypeIds")]
         public string[] recordTypeIds;
-        
-        public describePathAssistantsRequest() {
-        }
-        
-        public describePathAssistantsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string sObjectType, string picklistValue, string[] recordTypeIds) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-            this.picklistValue = picklistValue;
-            this.recordTypeIds = recordTypeIds;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -899,14 +594,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribePathAssistant[] result;
-        
-        public describePathAssistantsResponse() {
-        }
-        
-        public describePathAssistantsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribePathAssistant[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -928,16 +615,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute("approvalProcessNames")]
         public string[] approvalProcessNames;
-        
-        public describeApprovalLayoutRequest() {
-        }
-        
-        public describeApprovalLayoutRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string sObjectType, string[] approvalProcessNames) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-            this.approvalProcessNames = approvalProcessNames;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -953,14 +630,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeApprovalLayout[] result;
-        
-        public describeApprovalLayoutResponse() {
-        }
-        
-        public describeApprovalLayoutResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeApprovalLayout[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -979,15 +648,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("request")]
         public JaldaBex.DORBENORSfdcReference.DescribeSoqlListViewParams[] request;
-        
-        public describeSoqlListViewsRequest() {
-        }
-        
-        public describeSoqlListViewsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.DescribeSoqlListViewParams[] request) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.request = request;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1003,14 +663,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSoqlListView[] result;
-        
-        public describeSoqlListViewsResponse() {
-        }
-        
-        public describeSoqlListViewsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSoqlListView[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1027,15 +679,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.ExecuteListViewRequest request;
-        
-        public executeListViewRequest1() {
-        }
-        
-        public executeListViewRequest1(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.MruHeader MruHeader, JaldaBex.DORBENORSfdcReference.ExecuteListViewRequest request) {
-            this.SessionHeader = SessionHeader;
-            this.MruHeader = MruHeader;
-            this.request = request;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1050,14 +693,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.ExecuteListViewResult result;
-        
-        public executeListViewResponse() {
-        }
-        
-        public executeListViewResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.ExecuteListViewResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1087,19 +722,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=4)]
         public int offset;
-        
-        public describeSObjectListViewsRequest() {
-        }
-        
-        public describeSObjectListViewsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string sObjectType, bool recentsOnly, JaldaBex.DORBENORSfdcReference.listViewIsSoqlCompatible isSoqlCompatible, int limit, int offset) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectType = sObjectType;
-            this.recentsOnly = recentsOnly;
-            this.isSoqlCompatible = isSoqlCompatible;
-            this.limit = limit;
-            this.offset = offset;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1115,14 +737,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeSoqlListView[] result;
-        
-        public describeSObjectListViewsResponse() {
-        }
-        
-        public describeSObjectListViewsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeSoqlListView[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1137,14 +751,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
         public JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader;
-        
-        public describeTabsRequest() {
-        }
-        
-        public describeTabsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1160,14 +766,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeTabSetResult[] result;
-        
-        public describeTabsResponse() {
-        }
-        
-        public describeTabsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeTabSetResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1182,14 +780,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
         public JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader;
-        
-        public describeAllTabsRequest() {
-        }
-        
-        public describeAllTabsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1205,14 +795,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeTab[] result;
-        
-        public describeAllTabsResponse() {
-        }
-        
-        public describeAllTabsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeTab[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1231,15 +813,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sObjectTypes")]
         public string[] sObjectTypes;
-        
-        public describePrimaryCompactLayoutsRequest() {
-        }
-        
-        public describePrimaryCompactLayoutsRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string[] sObjectTypes) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.sObjectTypes = sObjectTypes;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1255,14 +828,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DescribeCompactLayout[] result;
-        
-        public describePrimaryCompactLayoutsResponse() {
-        }
-        
-        public describePrimaryCompactLayoutsResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DescribeCompactLayout[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1308,24 +873,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("request")]
         public JaldaBex.DORBENORSfdcReference.MergeRequest[] request;
-        
-        public mergeRequest1() {
-        }
-        
-        public mergeRequest1(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.AssignmentRuleHeader AssignmentRuleHeader, JaldaBex.DORBENORSfdcReference.MruHeader MruHeader, JaldaBex.DORBENORSfdcReference.AllowFieldTruncationHeader AllowFieldTruncationHeader, JaldaBex.DORBENORSfdcReference.DisableFeedTrackingHeader DisableFeedTrackingHeader, JaldaBex.DORBENORSfdcReference.StreamingEnabledHeader StreamingEnabledHeader, JaldaBex.DORBENORSfdcReference.DuplicateRuleHeader DuplicateRuleHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, JaldaBex.DORBENORSfdcReference.DebuggingHeader DebuggingHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.EmailHeader EmailHeader, JaldaBex.DORBENORSfdcReference.MergeRequest[] request) {
-            this.SessionHeader = SessionHeader;
-            this.AssignmentRuleHeader = AssignmentRuleHeader;
-            this.MruHeader = MruHeader;
-            this.AllowFieldTruncationHeader = AllowFieldTruncationHeader;
-            this.DisableFeedTrackingHeader = DisableFeedTrackingHeader;
-            this.StreamingEnabledHeader = StreamingEnabledHeader;
-            this.DuplicateRuleHeader = DuplicateRuleHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.DebuggingHeader = DebuggingHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.EmailHeader = EmailHeader;
-            this.request = request;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1344,15 +891,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.MergeResult[] result;
-        
-        public mergeResponse() {
-        }
-        
-        public mergeResponse(JaldaBex.DORBENORSfdcReference.DebuggingInfo DebuggingInfo, JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.MergeResult[] result) {
-            this.DebuggingInfo = DebuggingInfo;
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1398,24 +936,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ids")]
         public string[] ids;
-        
-        public deleteRequest() {
-        }
-        
-        public deleteRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.UserTerritoryDeleteHeader UserTerritoryDeleteHeader, JaldaBex.DORBENORSfdcReference.EmailHeader EmailHeader, JaldaBex.DORBENORSfdcReference.AllowFieldTruncationHeader AllowFieldTruncationHeader, JaldaBex.DORBENORSfdcReference.DisableFeedTrackingHeader DisableFeedTrackingHeader, JaldaBex.DORBENORSfdcReference.StreamingEnabledHeader StreamingEnabledHeader, JaldaBex.DORBENORSfdcReference.AllOrNoneHeader AllOrNoneHeader, JaldaBex.DORBENORSfdcReference.DuplicateRuleHeader DuplicateRuleHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, JaldaBex.DORBENORSfdcReference.DebuggingHeader DebuggingHeader, string[] ids) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.UserTerritoryDeleteHeader = UserTerritoryDeleteHeader;
-            this.EmailHeader = EmailHeader;
-            this.AllowFieldTruncationHeader = AllowFieldTruncationHeader;
-            this.DisableFeedTrackingHeader = DisableFeedTrackingHeader;
-            this.StreamingEnabledHeader = StreamingEnabledHeader;
-            this.AllOrNoneHeader = AllOrNoneHeader;
-            this.DuplicateRuleHeader = DuplicateRuleHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.DebuggingHeader = DebuggingHeader;
-            this.ids = ids;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1434,15 +954,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DeleteResult[] result;
-        
-        public deleteResponse() {
-        }
-        
-        public deleteResponse(JaldaBex.DORBENORSfdcReference.DebuggingInfo DebuggingInfo, JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DeleteResult[] result) {
-            this.DebuggingInfo = DebuggingInfo;
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1482,22 +993,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ids")]
         public string[] ids;
-        
-        public undeleteRequest() {
-        }
-        
-        public undeleteRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.AllowFieldTruncationHeader AllowFieldTruncationHeader, JaldaBex.DORBENORSfdcReference.DisableFeedTrackingHeader DisableFeedTrackingHeader, JaldaBex.DORBENORSfdcReference.StreamingEnabledHeader StreamingEnabledHeader, JaldaBex.DORBENORSfdcReference.AllOrNoneHeader AllOrNoneHeader, JaldaBex.DORBENORSfdcReference.DuplicateRuleHeader DuplicateRuleHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, JaldaBex.DORBENORSfdcReference.DebuggingHeader DebuggingHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string[] ids) {
-            this.SessionHeader = SessionHeader;
-            this.AllowFieldTruncationHeader = AllowFieldTruncationHeader;
-            this.DisableFeedTrackingHeader = DisableFeedTrackingHeader;
-            this.StreamingEnabledHeader = StreamingEnabledHeader;
-            this.AllOrNoneHeader = AllOrNoneHeader;
-            this.DuplicateRuleHeader = DuplicateRuleHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.DebuggingHeader = DebuggingHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.ids = ids;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1516,15 +1011,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.UndeleteResult[] result;
-        
-        public undeleteResponse() {
-        }
-        
-        public undeleteResponse(JaldaBex.DORBENORSfdcReference.DebuggingInfo DebuggingInfo, JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.UndeleteResult[] result) {
-            this.DebuggingInfo = DebuggingInfo;
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1539,14 +1025,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ids")]
         public string[] ids;
-        
-        public emptyRecycleBinRequest() {
-        }
-        
-        public emptyRecycleBinRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string[] ids) {
-            this.SessionHeader = SessionHeader;
-            this.ids = ids;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1562,14 +1040,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.EmptyRecycleBinResult[] result;
-        
-        public emptyRecycleBinResponse() {
-        }
-        
-        public emptyRecycleBinResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.EmptyRecycleBinResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1600,19 +1070,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute("ids")]
         public string[] ids;
-        
-        public retrieveRequest() {
-        }
-        
-        public retrieveRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.QueryOptions QueryOptions, JaldaBex.DORBENORSfdcReference.MruHeader MruHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string fieldList, string sObjectType, string[] ids) {
-            this.SessionHeader = SessionHeader;
-            this.QueryOptions = QueryOptions;
-            this.MruHeader = MruHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.fieldList = fieldList;
-            this.sObjectType = sObjectType;
-            this.ids = ids;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1632,16 +1089,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=2)]
         public System.DateTime endDate;
-        
-        public getDeletedRequest() {
-        }
-        
-        public getDeletedRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string sObjectType, System.DateTime startDate, System.DateTime endDate) {
-            this.SessionHeader = SessionHeader;
-            this.sObjectType = sObjectType;
-            this.startDate = startDate;
-            this.endDate = endDate;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1656,14 +1103,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.GetDeletedResult result;
-        
-        public getDeletedResponse() {
-        }
-        
-        public getDeletedResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.GetDeletedResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1683,16 +1122,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=2)]
         public System.DateTime endDate;
-        
-        public getUpdatedRequest() {
-        }
-        
-        public getUpdatedRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string sObjectType, System.DateTime startDate, System.DateTime endDate) {
-            this.SessionHeader = SessionHeader;
-            this.sObjectType = sObjectType;
-            this.startDate = startDate;
-            this.endDate = endDate;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1707,14 +1136,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.GetUpdatedResult result;
-        
-        public getUpdatedResponse() {
-        }
-        
-        public getUpdatedResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.GetUpdatedResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1738,17 +1159,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string queryString;
-        
-        public queryRequest() {
-        }
-        
-        public queryRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.QueryOptions QueryOptions, JaldaBex.DORBENORSfdcReference.MruHeader MruHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string queryString) {
-            this.SessionHeader = SessionHeader;
-            this.QueryOptions = QueryOptions;
-            this.MruHeader = MruHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.queryString = queryString;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1763,14 +1173,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.QueryResult result;
-        
-        public queryResponse() {
-        }
-        
-        public queryResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.QueryResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1787,15 +1189,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string queryString;
-        
-        public queryAllRequest() {
-        }
-        
-        public queryAllRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.QueryOptions QueryOptions, string queryString) {
-            this.SessionHeader = SessionHeader;
-            this.QueryOptions = QueryOptions;
-            this.queryString = queryString;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1810,14 +1203,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.QueryResult result;
-        
-        public queryAllResponse() {
-        }
-        
-        public queryAllResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.QueryResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1834,15 +1219,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string queryLocator;
-        
-        public queryMoreRequest() {
-        }
-        
-        public queryMoreRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.QueryOptions QueryOptions, string queryLocator) {
-            this.SessionHeader = SessionHeader;
-            this.QueryOptions = QueryOptions;
-            this.queryLocator = queryLocator;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1857,14 +1233,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.QueryResult result;
-        
-        public queryMoreResponse() {
-        }
-        
-        public queryMoreResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.QueryResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1882,15 +1250,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string searchString;
-        
-        public searchRequest() {
-        }
-        
-        public searchRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, string searchString) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.searchString = searchString;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1905,14 +1264,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.SearchResult result;
-        
-        public searchResponse() {
-        }
-        
-        public searchResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.SearchResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1923,13 +1274,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         public JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader;
-        
-        public getServerTimestampRequest() {
-        }
-        
-        public getServerTimestampRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader) {
-            this.SessionHeader = SessionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1944,14 +1288,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.GetServerTimestampResult result;
-        
-        public getServerTimestampResponse() {
-        }
-        
-        public getServerTimestampResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.GetServerTimestampResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1968,15 +1304,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         public string password;
-        
-        public setPasswordRequest() {
-        }
-        
-        public setPasswordRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string userId, string password) {
-            this.SessionHeader = SessionHeader;
-            this.userId = userId;
-            this.password = password;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1991,14 +1318,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.SetPasswordResult result;
-        
-        public setPasswordResponse() {
-        }
-        
-        public setPasswordResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.SetPasswordResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2015,15 +1334,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=1)]
         public string newPassword;
-        
-        public changeOwnPasswordRequest() {
-        }
-        
-        public changeOwnPasswordRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string oldPassword, string newPassword) {
-            this.SessionHeader = SessionHeader;
-            this.oldPassword = oldPassword;
-            this.newPassword = newPassword;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2038,14 +1348,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.ChangeOwnPasswordResult result;
-        
-        public changeOwnPasswordResponse() {
-        }
-        
-        public changeOwnPasswordResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.ChangeOwnPasswordResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2062,15 +1364,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public string userId;
-        
-        public resetPasswordRequest() {
-        }
-        
-        public resetPasswordRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.EmailHeader EmailHeader, string userId) {
-            this.SessionHeader = SessionHeader;
-            this.EmailHeader = EmailHeader;
-            this.userId = userId;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2085,14 +1378,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.ResetPasswordResult result;
-        
-        public resetPasswordResponse() {
-        }
-        
-        public resetPasswordResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.ResetPasswordResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2103,13 +1388,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:enterprise.soap.sforce.com")]
         public JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader;
-        
-        public getUserInfoRequest() {
-        }
-        
-        public getUserInfoRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader) {
-            this.SessionHeader = SessionHeader;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2124,14 +1402,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         public JaldaBex.DORBENORSfdcReference.GetUserInfoResult result;
-        
-        public getUserInfoResponse() {
-        }
-        
-        public getUserInfoResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.GetUserInfoResult result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2177,24 +1447,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("sObjects")]
         public JaldaBex.DORBENORSfdcReference.sObject[] sObjects;
-        
-        public deleteByExampleRequest() {
-        }
-        
-        public deleteByExampleRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.PackageVersion[] PackageVersionHeader, JaldaBex.DORBENORSfdcReference.UserTerritoryDeleteHeader UserTerritoryDeleteHeader, JaldaBex.DORBENORSfdcReference.EmailHeader EmailHeader, JaldaBex.DORBENORSfdcReference.AllowFieldTruncationHeader AllowFieldTruncationHeader, JaldaBex.DORBENORSfdcReference.DisableFeedTrackingHeader DisableFeedTrackingHeader, JaldaBex.DORBENORSfdcReference.StreamingEnabledHeader StreamingEnabledHeader, JaldaBex.DORBENORSfdcReference.AllOrNoneHeader AllOrNoneHeader, JaldaBex.DORBENORSfdcReference.DuplicateRuleHeader DuplicateRuleHeader, JaldaBex.DORBENORSfdcReference.LocaleOptions LocaleOptions, JaldaBex.DORBENORSfdcReference.DebuggingHeader DebuggingHeader, JaldaBex.DORBENORSfdcReference.sObject[] sObjects) {
-            this.SessionHeader = SessionHeader;
-            this.PackageVersionHeader = PackageVersionHeader;
-            this.UserTerritoryDeleteHeader = UserTerritoryDeleteHeader;
-            this.EmailHeader = EmailHeader;
-            this.AllowFieldTruncationHeader = AllowFieldTruncationHeader;
-            this.DisableFeedTrackingHeader = DisableFeedTrackingHeader;
-            this.StreamingEnabledHeader = StreamingEnabledHeader;
-            this.AllOrNoneHeader = AllOrNoneHeader;
-            this.DuplicateRuleHeader = DuplicateRuleHeader;
-            this.LocaleOptions = LocaleOptions;
-            this.DebuggingHeader = DebuggingHeader;
-            this.sObjects = sObjects;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2213,15 +1465,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.DeleteByExampleResult[] result;
-        
-        public deleteByExampleResponse() {
-        }
-        
-        public deleteByExampleResponse(JaldaBex.DORBENORSfdcReference.DebuggingInfo DebuggingInfo, JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.DeleteByExampleResult[] result) {
-            this.DebuggingInfo = DebuggingInfo;
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2236,14 +1479,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ids")]
         public string[] ids;
-        
-        public sendEmailMessageRequest() {
-        }
-        
-        public sendEmailMessageRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, string[] ids) {
-            this.SessionHeader = SessionHeader;
-            this.ids = ids;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2259,14 +1494,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.SendEmailResult[] result;
-        
-        public sendEmailMessageResponse() {
-        }
-        
-        public sendEmailMessageResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.SendEmailResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2281,14 +1508,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("messages")]
         public JaldaBex.DORBENORSfdcReference.Email[] messages;
-        
-        public sendEmailRequest() {
-        }
-        
-        public sendEmailRequest(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.Email[] messages) {
-            this.SessionHeader = SessionHeader;
-            this.messages = messages;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2304,14 +1523,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.SendEmailResult[] result;
-        
-        public sendEmailResponse() {
-        }
-        
-        public sendEmailResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.SendEmailResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2326,14 +1537,6 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("renderRequests")]
         public JaldaBex.DORBENORSfdcReference.RenderEmailTemplateRequest[] renderRequests;
-        
-        public renderEmailTemplateRequest1() {
-        }
-        
-        public renderEmailTemplateRequest1(JaldaBex.DORBENORSfdcReference.SessionHeader SessionHeader, JaldaBex.DORBENORSfdcReference.RenderEmailTemplateRequest[] renderRequests) {
-            this.SessionHeader = SessionHeader;
-            this.renderRequests = renderRequests;
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -2349,13 +1552,5 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("result")]
         public JaldaBex.DORBENORSfdcReference.RenderEmailTemplateResult[] result;
-        
-        public renderEmailTemplateResponse() {
-        }
-        
-        public renderEmailTemplateResponse(JaldaBex.DORBENORSfdcReference.LimitInfo[] LimitInfoHeader, JaldaBex.DORBENORSfdcReference.RenderEmailTemplateResult[] result) {
-            this.LimitInfoHeader = LimitInfoHeader;
-            this.result = result;
-        }
     }
 }
