@@ -85,8 +85,8 @@ namespace SymeRel.Tests
     }
 
     /// <summary>
-    /// The stand-in for the org, on a free localhost port, seeded with tests/org.xml (its user and
-    /// types) plus the test's records. Records reads its store from its state file.
+    /// The stand-in for the org, on a free localhost port, seeded with the user and types of
+    /// stubs/seed.xml and the test's records in place of its own. Records reads its store from its state file.
     /// </summary>
     public sealed class Org : IDisposable
     {
@@ -97,8 +97,8 @@ namespace SymeRel.Tests
         public Org(params XElement[] records)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            var seed = XDocument.Load(Path.Combine(dir, "org.xml"));
-            seed.Root.Element("records").Add(records);
+            var seed = XDocument.Load(Path.Combine(dir, "seed.xml"));
+            seed.Root.Element("records").ReplaceNodes(records);
             string seedPath = state + ".seed";
             seed.Save(seedPath);
 
