@@ -208,13 +208,16 @@ namespace SymeRel
                             projectName = projectName.Substring(0,Math.Min(projectName.Length, 100));
 
                             // Several applications with the same cleaned name in one subdivision
-                            // share this folder. The later one deletes the earlier one's files.
+                            // get numbered folders, so neither loses its files.
                             string projectPath = Path.Combine(subPath, projectName);
                             if (!IsUnderFolder(subPath, projectPath))
                             {
                                 _logger.Info("Skipping... project folder is outside of:  " + subPath);
                                 continue;
                             }
+                            int dupFolder = 1;
+                            while (Directory.Exists(projectPath))
+                                projectPath = Path.Combine(subPath, projectName + " (" + (++dupFolder) + ")");
                             if (Directory.Exists(projectPath))
                                 Directory.Delete(projectPath, true);
                             Directory.CreateDirectory(projectPath);
@@ -247,8 +250,8 @@ namespace SymeRel
                                 byte[] fileData = null;
 
                                 // A query or parse failure writes a placeholder Failed.txt instead
-                                // of stopping the slate. Several failures in one project overwrite
-                                // the same placeholder.
+                                // of stopping the slate. Several failures in one project get
+                                // numbered placeholders.
                                 try
                                 {
                                     string filesQuery = "select Id, Title, NetworkId, RecordTypeId, PathOnClient, VersionData, Submission_Type__c, FileExtension ";
@@ -299,8 +302,11 @@ namespace SymeRel
                                 // For some reason a ':' is in title... not a path char
 
                                 string finalPath = Path.Combine(projectPath, fixTitle + "." + fileExtension);
-                                // Duplicate titles in one project are overwritten, so only the
-                                // last one written survives.
+                                int dupFile = 1;
+                                while (File.Exists(finalPath))
+                                    finalPath = Path.Combine(projectPath, fixTitle + " (" + (++dupFile) + ")." + fileExtension);
+                                // Duplicate titles in one project get numbered names, so every
+                                // one is kept.
                                 if (!IsUnderFolder(projectPath, finalPath))
                                 {
                                     _logger.Info("Skipping... file path is outside of:  " + projectPath);
@@ -383,13 +389,14 @@ namespace SymeRel
                 string docsQuery = "select Id, LinkedEntityId, ContentDocumentId ";
                 docsQuery += " from ContentDocumentLink ";
                 docsQuery += " where LinkedEntityId = '" + EscapeSoql(slateId) + "'";
+                docsQuery += " and ContentDocument.Title = 'Slate Application Documents'";
                 
                 queryClient.query(SessionHeader, null, null, null, docsQuery, out QueryResult docRes);
                 if (docRes.size > 0)
                 {
                     _logger.Info("Deleting old file for slate");
                     var docResults = docRes.records.Cast<ContentDocumentLink>();
-                    // Only the first linked document is deleted. Deleting the ContentDocument
+                    // Only the first linked earlier zip is deleted. Deleting the ContentDocument
                     // removes all of its versions and links.
                     var contentDocId = docResults.First().ContentDocumentId;
 
