@@ -63,7 +63,13 @@ namespace SymeRel.Tests
                     R("Account", "failing", "Name", "Same Id"),
                     Slate("failing", "d7", "7.0", true, false),
                     DistrictApp("Bridge", "failing", district: "d7"),
-                }).ToArray()))
+                    // District 9's slate: two applications of one project name, one with two files of
+                    // one title, and another document on the slate listed before them.
+                    Slate("twins", "d9", "9.0", true, false),
+                    DistrictApp("twin-1", "twins", district: "d9", project: "Twin"),
+                    DistrictApp("twin-2", "twins", district: "d9", project: "Twin"),
+                }).Concat(Doc("minutes", "twins", "Minutes", "pdf", "minutes")).Concat(Doc("first", "twin-1", "Plan", "pdf", "first"))
+                    .Concat(Doc("second", "twin-1", "Plan", "pdf", "second")).Concat(Doc("third", "twin-2", "Map", "pdf", "third")).ToArray()))
                 {
                     ExitCode = RunProgram(folder.Work, org);
                     After = org.Records();
@@ -110,6 +116,20 @@ namespace SymeRel.Tests
             Assert.Equal(ZipTitle, Field(zip, "Title"));
             Assert.Equal(new[] { "Ash County/Water Line/Plan.pdf: latest plan" },
                 Zip.Entries(new MemoryStream(Convert.FromBase64String(Field(zip, "VersionData")))));
+        }
+
+        [Fact]
+        public void ApplicationsOfOneProjectNameAndFilesOfOneTitleAreAllZipped()
+        {
+            var zip = run.Of("ContentVersion").Single(v => Field(v, "PathOnClient") == "District 9.zip");
+            Assert.Equal(new[] { "Ash County/Twin (2)/Map.pdf: third", "Ash County/Twin/Plan (2).pdf: second", "Ash County/Twin/Plan.pdf: first" },
+                Zip.Entries(new MemoryStream(Convert.FromBase64String(Field(zip, "VersionData")))));
+        }
+
+        [Fact]
+        public void AnotherDocumentOnTheSlateIsKeptWhenItsZipIsReplaced()
+        {
+            Assert.Contains(run.Of("ContentDocumentLink"), l => Field(l, "LinkedEntityId") == "twins" && Field(l, "ContentDocumentId") == "doc-minutes");
         }
 
         [Fact]
