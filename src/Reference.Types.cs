@@ -1010,4 +1010,12 @@ namespace JaldaBex.DORBENORSfdcReference {
         /// <remarks/>
         REQUIRED_FIELD_MISSING,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
+    public partial class RecordTypeInfo {
+    }
 }
