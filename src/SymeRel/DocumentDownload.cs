@@ -208,7 +208,7 @@ namespace SymeRel
                             projectName = projectName.Substring(0,Math.Min(projectName.Length, 100));
 
                             // Several applications with the same cleaned name in one subdivision
-                            // get numbered folders, so neither loses its files.
+                            // get numbered folders, so none loses its files.
                             string projectPath = Path.Combine(subPath, projectName);
                             if (!IsUnderFolder(subPath, projectPath))
                             {
@@ -218,8 +218,6 @@ namespace SymeRel
                             int dupFolder = 1;
                             while (Directory.Exists(projectPath))
                                 projectPath = Path.Combine(subPath, projectName + " (" + (++dupFolder) + ")");
-                            if (Directory.Exists(projectPath))
-                                Directory.Delete(projectPath, true);
                             Directory.CreateDirectory(projectPath);
                             _logger.Info("Working in Path:  " + projectPath);
 
@@ -302,11 +300,11 @@ namespace SymeRel
                                 // For some reason a ':' is in title... not a path char
 
                                 string finalPath = Path.Combine(projectPath, fixTitle + "." + fileExtension);
+                                // Duplicate titles in one project get numbered names, so every
+                                // one is kept.
                                 int dupFile = 1;
                                 while (File.Exists(finalPath))
                                     finalPath = Path.Combine(projectPath, fixTitle + " (" + (++dupFile) + ")." + fileExtension);
-                                // Duplicate titles in one project get numbered names, so every
-                                // one is kept.
                                 if (!IsUnderFolder(projectPath, finalPath))
                                 {
                                     _logger.Info("Skipping... file path is outside of:  " + projectPath);
@@ -384,7 +382,7 @@ namespace SymeRel
             
             if (doTheUpload != "0")
             {
-                //First unlink the old document file
+                // First delete the slate's earlier zip
 
                 string docsQuery = "select Id, LinkedEntityId, ContentDocumentId ";
                 docsQuery += " from ContentDocumentLink ";
