@@ -317,18 +317,17 @@ namespace SymeRel
                         }
 
                         // Create the zip file
-                        string fileName = type + ".zip";
+                        string zipName = type + ".zip";
                         // Slates without a district zip to a bare type name, such as SG.zip. This
                         // name is relative, so it lands in the process's current directory, not
                         // under Download.Folder.
                         if (slate.District__c != null)
-                            fileName = type + " " + slate.District_Number__c.ToString() + ".zip";
-                        string zipName = fileName;
+                            zipName = type + " " + slate.District_Number__c.ToString() + ".zip";
                         // ZipFile.CreateFromDirectory throws if the target exists, so any earlier
                         // zip is removed first.
                         if (File.Exists(zipName))
                             File.Delete(zipName);
-                        ZipFile.CreateFromDirectory(destName, fileName);
+                        ZipFile.CreateFromDirectory(destName, zipName);
 
                         // Check for local path override
                         string zipPath = ConfigurationManager.AppSettings["OverrideZipPath"];
