@@ -375,7 +375,7 @@ namespace SymeRel
             
 
             //Set flag to false and upload doc attachment
-            string qID = null;
+            string uploadedDocId = null;
             // Dry status
             string doTheUpload = ConfigurationManager.AppSettings["DoTheUpload"];       
             
@@ -438,11 +438,11 @@ namespace SymeRel
                 var latestVersion = fileResults.First();
 
 
-                qID = latestVersion.ContentDocumentId;
+                uploadedDocId = latestVersion.ContentDocumentId;
 
 
                 var newLink = new ContentDocumentLink();
-                newLink.ContentDocumentId = qID;
+                newLink.ContentDocumentId = uploadedDocId;
                 newLink.LinkedEntityId = slateId;
                 // ShareType "I" gives inferred access from the slate record. AllUsers also exposes
                 // the file to community users.
@@ -453,7 +453,7 @@ namespace SymeRel
                 if (!InsertSObject(queryClient, newLink, ref linkId))
                 {
                     // Removes the orphaned upload so the slate does not keep an unlinked document.
-                    DeleteSObject(queryClient, qID);
+                    DeleteSObject(queryClient, uploadedDocId);
                     return false;
                 }
             }
@@ -477,9 +477,9 @@ namespace SymeRel
                 if (doTheUpload != "0")
                 {
                     _logger.Info("Slate Update Failed... deleting uploaded zip");
-                    // qID is set only when the upload ran, which is why this deletion sits behind
-                    // the same DoTheUpload check.
-                    DeleteSObject(queryClient, qID);
+                    // uploadedDocId is set only when the upload ran, which is why this deletion sits
+                    // behind the same DoTheUpload check.
+                    DeleteSObject(queryClient, uploadedDocId);
                 }
                 else
                     _logger.Info("Slate Update Failed  !!");
