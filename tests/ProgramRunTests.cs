@@ -127,7 +127,7 @@ namespace SymeRel.Tests
         }
 
         [Fact]
-        public void AnotherDocumentOnTheSlateIsKeptWhenItsZipIsReplaced()
+        public void AnotherDocumentOnTheSlateIsKeptWhenItsZipIsUploaded()
         {
             Assert.Contains(run.Of("ContentDocumentLink"), l => Field(l, "LinkedEntityId") == "twins" && Field(l, "ContentDocumentId") == "doc-minutes");
         }
