@@ -198,9 +198,9 @@ namespace JaldaBex.DORBENORSfdcReference
 
         private string OwnerIdField;
 
-        private System.Nullable<bool> DORBENOR_Director_Approved__cField;
+        private System.Nullable<bool> dORBENOR_Director_Approved__cField;
 
-        private bool DORBENOR_Director_Approved__cFieldSpecified;
+        private bool dORBENOR_Director_Approved__cFieldSpecified;
 
         private QueryResult ParentEntitiesField;
 
@@ -1771,11 +1771,11 @@ namespace JaldaBex.DORBENORSfdcReference
         {
             get
             {
-                return this.DORBENOR_Director_Approved__cField;
+                return this.dORBENOR_Director_Approved__cField;
             }
             set
             {
-                this.DORBENOR_Director_Approved__cField = value;
+                this.dORBENOR_Director_Approved__cField = value;
                 this.RaisePropertyChanged("DORBENOR_Director_Approved__c");
             }
         }
@@ -1786,11 +1786,11 @@ namespace JaldaBex.DORBENORSfdcReference
         {
             get
             {
-                return this.DORBENOR_Director_Approved__cFieldSpecified;
+                return this.dORBENOR_Director_Approved__cFieldSpecified;
             }
             set
             {
-                this.DORBENOR_Director_Approved__cFieldSpecified = value;
+                this.dORBENOR_Director_Approved__cFieldSpecified = value;
                 this.RaisePropertyChanged("DORBENOR_Director_Approved__cSpecified");
             }
         }

@@ -251,7 +251,7 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         private QueryResult ownedContentDocumentsField;
         
-        private QueryResult dorbeNor_Invoice_Payments__rField;
+        private QueryResult dORBENOR_Invoice_Payments__rField;
         
         private string parentAccountId__cField;
         
@@ -2165,10 +2165,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=103)]
         public QueryResult DORBENOR_Invoice_Payments__r {
             get {
-                return this.dorbeNor_Invoice_Payments__rField;
+                return this.dORBENOR_Invoice_Payments__rField;
             }
             set {
-                this.dorbeNor_Invoice_Payments__rField = value;
+                this.dORBENOR_Invoice_Payments__rField = value;
                 this.RaisePropertyChanged("DORBENOR_Invoice_Payments__r");
             }
         }
