@@ -498,17 +498,17 @@ namespace JaldaBex.DORBENORSfdcReference {
         
         private string oDOT_PID__cField;
         
-        private System.Nullable<double> oDORBENOR_Funds_Grant__cField;
+        private System.Nullable<double> pELRIDEX_Funds_Grant__cField;
         
-        private bool oDORBENOR_Funds_Grant__cFieldSpecified;
+        private bool pELRIDEX_Funds_Grant__cFieldSpecified;
         
-        private System.Nullable<double> oDORBENOR_Funds_Loan_Assistance__cField;
+        private System.Nullable<double> pELRIDEX_Funds_Loan_Assistance__cField;
         
-        private bool oDORBENOR_Funds_Loan_Assistance__cFieldSpecified;
+        private bool pELRIDEX_Funds_Loan_Assistance__cFieldSpecified;
         
-        private System.Nullable<double> oDORBENOR_Funds_Loan__cField;
+        private System.Nullable<double> pELRIDEX_Funds_Loan__cField;
         
-        private bool oDORBENOR_Funds_Loan__cFieldSpecified;
+        private bool pELRIDEX_Funds_Loan__cFieldSpecified;
         
         private System.Nullable<double> oDORBENOR_Participation__cField;
         
@@ -3667,10 +3667,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=165)]
         public System.Nullable<double> PELRIDEX_Funds_Grant__c {
             get {
-                return this.oDORBENOR_Funds_Grant__cField;
+                return this.pELRIDEX_Funds_Grant__cField;
             }
             set {
-                this.oDORBENOR_Funds_Grant__cField = value;
+                this.pELRIDEX_Funds_Grant__cField = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Grant__c");
             }
         }
@@ -3678,10 +3678,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PELRIDEX_Funds_Grant__cSpecified {
             get {
-                return this.oDORBENOR_Funds_Grant__cFieldSpecified;
+                return this.pELRIDEX_Funds_Grant__cFieldSpecified;
             }
             set {
-                this.oDORBENOR_Funds_Grant__cFieldSpecified = value;
+                this.pELRIDEX_Funds_Grant__cFieldSpecified = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Grant__cSpecified");
             }
         }
@@ -3689,10 +3689,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=166)]
         public System.Nullable<double> PELRIDEX_Funds_Loan_Assistance__c {
             get {
-                return this.oDORBENOR_Funds_Loan_Assistance__cField;
+                return this.pELRIDEX_Funds_Loan_Assistance__cField;
             }
             set {
-                this.oDORBENOR_Funds_Loan_Assistance__cField = value;
+                this.pELRIDEX_Funds_Loan_Assistance__cField = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Loan_Assistance__c");
             }
         }
@@ -3700,10 +3700,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PELRIDEX_Funds_Loan_Assistance__cSpecified {
             get {
-                return this.oDORBENOR_Funds_Loan_Assistance__cFieldSpecified;
+                return this.pELRIDEX_Funds_Loan_Assistance__cFieldSpecified;
             }
             set {
-                this.oDORBENOR_Funds_Loan_Assistance__cFieldSpecified = value;
+                this.pELRIDEX_Funds_Loan_Assistance__cFieldSpecified = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Loan_Assistance__cSpecified");
             }
         }
@@ -3711,10 +3711,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=167)]
         public System.Nullable<double> PELRIDEX_Funds_Loan__c {
             get {
-                return this.oDORBENOR_Funds_Loan__cField;
+                return this.pELRIDEX_Funds_Loan__cField;
             }
             set {
-                this.oDORBENOR_Funds_Loan__cField = value;
+                this.pELRIDEX_Funds_Loan__cField = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Loan__c");
             }
         }
@@ -3722,10 +3722,10 @@ namespace JaldaBex.DORBENORSfdcReference {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PELRIDEX_Funds_Loan__cSpecified {
             get {
-                return this.oDORBENOR_Funds_Loan__cFieldSpecified;
+                return this.pELRIDEX_Funds_Loan__cFieldSpecified;
             }
             set {
-                this.oDORBENOR_Funds_Loan__cFieldSpecified = value;
+                this.pELRIDEX_Funds_Loan__cFieldSpecified = value;
                 this.RaisePropertyChanged("PELRIDEX_Funds_Loan__cSpecified");
             }
         }
