@@ -30,6 +30,9 @@ namespace SymeRel
 
         protected override string ProcessName => "Document Download";
 
+        /// <summary>The title of the uploaded zip, by which the next run finds it to replace.</summary>
+        private const string ZipTitle = "Slate Application Documents";
+
         protected override void RunProcessInternal()
         {
             HeartbeatMessages.Add("Starting Document Download.");
@@ -386,7 +389,7 @@ namespace SymeRel
                 string docsQuery = "select Id, LinkedEntityId, ContentDocumentId ";
                 docsQuery += " from ContentDocumentLink ";
                 docsQuery += " where LinkedEntityId = '" + EscapeSoql(slateId) + "'";
-                docsQuery += " and ContentDocument.Title = 'Slate Application Documents'";
+                docsQuery += " and ContentDocument.Title = '" + EscapeSoql(ZipTitle) + "'";
                 
                 queryClient.query(SessionHeader, null, null, null, docsQuery, out QueryResult docRes);
                 if (docRes.size > 0)
@@ -408,7 +411,7 @@ namespace SymeRel
                 var newFile = new ContentVersion();
                 newFile.ContentLocation = "S";
                 newFile.VersionData = flatFile;
-                newFile.Title = "Slate Application Documents";
+                newFile.Title = ZipTitle;
                 // PathOnClient carries the extension that Salesforce reads from the upload. Here
                 // it may be a full override path.
                 newFile.PathOnClient = zipFileName;
